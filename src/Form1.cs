@@ -80,8 +80,8 @@ namespace 复制粘贴助手
 		}
 
 		/// <summary>
-		/// Fills the group combo with one entry per .txt file in dat. The check runs after each
-		/// add, so a free account stops with indexes 0 to 5 listed.
+		/// Fills the group combo with one entry per .txt file in dat. The check runs before each
+		/// add, so a free account lists at most 5 groups.
 		/// </summary>
 		private void Read_分类列表()
 
@@ -97,8 +97,6 @@ namespace 复制粘贴助手
 
 				text = text.Replace(".txt", "");
 
-				this.comboBox1.Items.Add(text);
-
 				bool flag = zenretix_vip.vip.user_type == "免费版" && i >= 5;
 
 				if (flag)
@@ -108,6 +106,8 @@ namespace 复制粘贴助手
 
 					break;
 				}
+
+				this.comboBox1.Items.Add(text);
 			}
 
 			// Needs at least one group file, because index 0 on an empty combo throws. This line
@@ -128,8 +128,8 @@ namespace 复制粘贴助手
 
 			{
 				// Group files hold entries joined by the literal "<LN>". Empty pieces are skipped
-				// but keep their numbers: "a<LN><LN>b" lists as 1 a, 3 b until the list is
-				// renumbered.
+				// and entries are numbered by row, as Ctrl+1..n paste them: "a<LN><LN>b" lists as
+				// 1 a, 2 b.
 				string[] array = Regex.Split(this.GG读入文件(text), "<LN>");
 
 				for (int i = 0; i < array.Length; i++)
@@ -142,7 +142,7 @@ namespace 复制粘贴助手
 					{
 						ListViewItem listViewItem = new ListViewItem();
 
-						listViewItem.Text = (i + 1).ToString();
+						listViewItem.Text = (this.listView1.Items.Count + 1).ToString();
 
 						listViewItem.SubItems.Add(array[i]);
 
@@ -469,7 +469,7 @@ namespace 复制粘贴助手
 				{
 					// Auto-paste is on by default (checkBox1 starts checked). The keystroke goes
 					// to whichever window has focus.
-					SendKeys.Send("^{v}");
+					SendKeys.Send("^v");
 				}
 			}
 		}
@@ -798,13 +798,7 @@ namespace 复制粘贴助手
 		private void button3_Click(object sender, EventArgs e)
 
 		{
-			if (this.listView1.SelectedItems.Count > 0)
-
-			{
-				this.listView1.SelectedItems[0].SubItems[1].Text = this.textBox10.Text;
-
-				this.GG项目保存();
-			}
+			this.GG文本增加修改();
 
 			// Restores the normal height. The 292 height set by 修改ToolStripMenuItem_Click uncovers
 			// the editor under the list, and contextMenuStrip文本列表_Opening reads that height as the
@@ -1160,14 +1154,13 @@ namespace 复制粘贴助手
 				{
 					string text = this.comboBox3.Text;
 
-					// The separator is typed or picked in comboBox3, and "换行符" stands for CRLF.
-					// Regex.Split treats the separator as a pattern, so regex metacharacters in it
-					// are not literal.
-					text = text.Replace("换行符", "\r\n");
+					// The separator is typed or picked in comboBox3, and "换行符" stands for a line
+					// break. The separator is taken literally.
+					text = text.Replace("换行符", Environment.NewLine);
 
 					// Empty pieces are added as entries here, but they are dropped when the file
 					// is loaded again.
-					string[] array = Regex.Split(this.textBox2.Text, text);
+					string[] array = Regex.Split(this.textBox2.Text, Regex.Escape(text));
 
 					for (int i = 0; i < array.Length; i++)
 
