@@ -17,6 +17,7 @@ static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
 static Display *dpy;
 static Atom post_atom, clipboard_atom;
 static int fixes_event, failed;
+static unsigned long since;
 static long clip_hwnd;
 static struct hotkey keys[64];
 static int nkeys;
@@ -26,7 +27,7 @@ static int on_error(Display *d, XErrorEvent *e)
 {
     if (d != dpy)
         return previous_handler ? previous_handler(d, e) : 0;
-    failed = 1;
+    failed |= e->serial >= since; /* not a late error of a message sent before */
     return 0;
 }
 
@@ -91,6 +92,7 @@ static int begin(void)
         pthread_create(&thread, NULL, reader, NULL);
         pthread_detach(thread);
     }
+    since = NextRequest(dpy);
     return 1;
 }
 
@@ -108,16 +110,21 @@ static int sent(void)
 int RegisterHotKey(long hwnd, int id, unsigned int control, int vk)
 {
     struct hotkey key = { hwnd, id, 0, 0 };
-    int ok = 0;
-    if (begin() && nkeys < 64) {
+    int ok = 0, i = 0;
+    if (begin()) {
         key.mods = (control & 1 ? Mod1Mask : 0) | (control & 2 ? ControlMask : 0)
             | (control & 4 ? ShiftMask : 0) | (control & 8 ? Mod4Mask : 0);
         key.code = XKeysymToKeycode(dpy, vk >= 'A' && vk <= 'Z' ? vk + 32 : vk);
-        if (key.code) {
+        while (i < nkeys && (keys[i].code != key.code || keys[i].mods != key.mods))
+            i++;
+        if (key.code && i < 64) {
+            /* A key this process holds already passes to the new window: one Form1 runs at a time. */
             XGrabKey(dpy, key.code, key.mods, DefaultRootWindow(dpy), False, GrabModeAsync, GrabModeAsync);
             ok = sent();
             if (ok)
-                keys[nkeys++] = key;
+                keys[i] = key;
+            if (ok && i == nkeys)
+                nkeys++;
         }
     }
     pthread_mutex_unlock(&lock);
