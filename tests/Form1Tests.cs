@@ -34,7 +34,7 @@ public class Form1Tests : IDisposable
 
     public void Dispose()
     {
-        if (!form.IsDisposed)
+        if (form != null && !form.IsDisposed)
             Dialogs(() => form.Close());
     }
 
@@ -342,7 +342,6 @@ public class Form1Tests : IDisposable
     [Fact]
     public void SecondStart_SaysAlreadyRunning()
     {
-        Start("a", "x");
         using (new Mutex(true, Application.ProductName))
         {
             List<string> said = Dialogs(Program.Main);
