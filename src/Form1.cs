@@ -407,6 +407,31 @@ namespace 复制粘贴助手
 						this.V_剪贴板检测();
 					}
 
+					// Hands the message on to the next viewer in the chain.
+					Form1.SendMessage(this.NextClipHwnd, m.Msg, m.WParam, m.LParam);
+
+					break;
+				}
+
+			case WM_CHANGECBCHAIN:
+
+				{
+					// WParam leaves the chain and LParam follows it: the next viewer changes when
+					// it is the one leaving, else the message goes on down the chain.
+					bool flag22 = m.WParam == this.NextClipHwnd;
+
+					if (flag22)
+
+					{
+						this.NextClipHwnd = m.LParam;
+					}
+
+					else
+
+					{
+						Form1.SendMessage(this.NextClipHwnd, m.Msg, m.WParam, m.LParam);
+					}
+
 					break;
 				}
 
@@ -1008,6 +1033,9 @@ namespace 复制粘贴助手
 				// dialog is dismissed.
 				form_add.ShowDialog();
 			}
+
+			// Leaves the clipboard viewer chain, joining the viewers before and after this window.
+			Form1.ChangeClipboardChain(base.Handle, this.NextClipHwnd);
 
 			// Disposing the tray icon here removes it from the tray at once.
 			this.notifyIcon1.Dispose();
