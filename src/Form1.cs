@@ -110,9 +110,15 @@ namespace 复制粘贴助手
 				this.comboBox1.Items.Add(text);
 			}
 
-			// Needs at least one group file, because index 0 on an empty combo throws. This line
-			// also fires comboBox1_SelectedIndexChanged, which loads that group's entries.
-			this.comboBox1.SelectedIndex = 0;
+			// Selecting the first group fires comboBox1_SelectedIndexChanged, which loads its
+			// entries. With no group file the combo stays empty.
+			bool flag2 = this.comboBox1.Items.Count > 0;
+
+			if (flag2)
+
+			{
+				this.comboBox1.SelectedIndex = 0;
+			}
 		}
 
 		private void Read_分组内容()
@@ -957,6 +963,22 @@ namespace 复制粘贴助手
 				File.Delete(system.取运行目录() + "dat\\" + this.comboBox1.Text + ".txt");
 
 				this.comboBox1.Items.RemoveAt(this.comboBox1.SelectedIndex);
+
+				// Shows the first group left, or an empty list when none is, so nothing of the
+				// deleted group stays to be saved.
+				bool flag2 = this.comboBox1.Items.Count > 0;
+
+				if (flag2)
+
+				{
+					this.comboBox1.SelectedIndex = 0;
+				}
+
+				else
+
+				{
+					this.listView1.Items.Clear();
+				}
 			}
 		}
 

@@ -139,12 +139,19 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void DeleteGroup_DeletesFileAndComboEntry()
+    public void DeleteGroup_DeletesFileAndComboEntryAndShowsNextGroup()
     {
         Start("a", "x", "b", "y");
         Get<Button>("button1").PerformClick();
         Assert.False(File.Exists(Dat + "a.txt"));
         Assert.Equal(new object[] { "b" }, Get<ComboBox>("comboBox1").Items.Cast<object>());
+        Assert.Equal("b", Get<ComboBox>("comboBox1").Text);
+        Assert.Equal(new[] { "1 y" }, Entries);
+        Get<Button>("button1").PerformClick();
+        Assert.Empty(Entries);
+
+        Dialogs(() => form.Close());
+        Assert.Empty(Start());
     }
 
     [Fact]
