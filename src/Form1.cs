@@ -1116,7 +1116,7 @@ namespace 复制粘贴助手
 			else
 
 			{
-				this.textBox1.Text = "帐号：" + zenretix_vip.vip.user_name + " 点击登陆";
+				this.textBox1.Text = "帐号：" + zenretix_vip.vip.user_name + " 切换帐号";
 			}
 		}
 
