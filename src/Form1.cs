@@ -88,8 +88,6 @@ namespace 复制粘贴助手
 		{
 			List<string> list = 文件目录.文件_获取目录下的所有文件(AppDomain.CurrentDomain.BaseDirectory + "\\dat", "*.txt", false);
 
-			string[] files = Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory + "\\dat", "*.txt");
-
 			for (int i = 0; i < list.Count; i++)
 
 			{
@@ -460,7 +458,7 @@ namespace 复制粘贴助手
 		{
 			string text = "";
 
-			ListView listView = new ListView();
+			ListView listView;
 
 			bool flag = type == 1;
 
@@ -713,19 +711,17 @@ namespace 复制粘贴助手
 		public string GG读入文件(string txtfile)
 
 		{
-			string path = txtfile;
-
 			string result = "";
 
 			try
 
 			{
-				bool flag = File.Exists(path);
+				bool flag = File.Exists(txtfile);
 
 				if (flag)
 
 				{
-					result = File.ReadAllText(path);
+					result = File.ReadAllText(txtfile);
 				}
 			}
 
