@@ -185,7 +185,7 @@ namespace 复制粘贴助手
 			this.button增加.TabIndex = 25;
 			this.button增加.Text = "添加";
 			this.button增加.UseVisualStyleBackColor = true;
-			this.button增加.Click += new global::System.EventHandler(this.button2_Click_1);
+			this.button增加.Click += new global::System.EventHandler(this.button增加_Click);
 			this.textBox2.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
 			this.textBox2.Location = new global::System.Drawing.Point(1, 30);
 			this.textBox2.Multiline = true;
@@ -284,7 +284,7 @@ namespace 复制粘贴助手
 			this.button修改.TabIndex = 11;
 			this.button修改.Text = "修改";
 			this.button修改.UseVisualStyleBackColor = true;
-			this.button修改.Click += new global::System.EventHandler(this.button3_Click);
+			this.button修改.Click += new global::System.EventHandler(this.button修改_Click);
 			this.tabPage2.Controls.Add(this.listView2);
 			this.tabPage2.Location = new global::System.Drawing.Point(4, 22);
 			this.tabPage2.Name = "tabPage2";

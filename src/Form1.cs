@@ -822,7 +822,7 @@ namespace 复制粘贴助手
 			}
 		}
 
-		private void button3_Click(object sender, EventArgs e)
+		private void button修改_Click(object sender, EventArgs e)
 
 		{
 			this.GG文本增加修改();
@@ -1171,7 +1171,7 @@ namespace 复制粘贴助手
 			}
 		}
 
-		private void button2_Click_1(object sender, EventArgs e)
+		private void button增加_Click(object sender, EventArgs e)
 
 		{
 			bool flag = this.textBox2.Text != "";
