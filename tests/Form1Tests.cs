@@ -8,8 +8,8 @@ using System.Windows.Forms;
 using Xunit;
 using 复制粘贴助手;
 
-// One test a job of shared/JOBS.md, through Form1 as Program starts it, on group files written
-// into the dat folder beside the program.
+// Tests through Form1 as Program starts it, on group files written into the dat folder beside
+// the program.
 public class Form1Tests : IDisposable
 {
     static readonly string Dat = AppDomain.CurrentDomain.BaseDirectory + "dat" + Path.DirectorySeparatorChar;
